@@ -662,9 +662,11 @@ namespace fenvavik.iDesk
 		}
 		public void HidePestañaEntrega()
 		{
+			this.DatosEntrega.Hide();
 		}
 		public void ShowPestañaEntrega()
 		{
+			this.DatosEntrega.Show();
 		}
 		/// <summary>
 		/// Resizes the delivery section for each mode: 300 for collection (the designer height),

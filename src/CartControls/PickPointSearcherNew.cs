@@ -165,7 +165,7 @@ namespace fenvavik.iDesk.CartControls
 		public void init(iDeskCartLocalization pLocales)
 		{
 			constructDataTable();
-            locales = pLocales;
+            Locales = pLocales;
 
             this.pestañaCriterio1.cmbCountry.SelectionChanged += new EventHandler(cmbCountry_SelectionChanged);
  			this.pestañaCriterio1.provincia.SelectionChanged += new EventHandler(provincia_SelectionChanged);
