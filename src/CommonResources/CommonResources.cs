@@ -1,0 +1,10 @@
+namespace fenvavik.CommonResources
+{
+	/// <summary>
+	/// Recursos comunes de fenvavik. This library declares nothing here yet; the class only makes
+	/// the namespace exist, since Pesta_aDatosPagoNew.cs imports it.
+	/// </summary>
+	internal static class NamespaceDoc
+	{
+	}
+}
