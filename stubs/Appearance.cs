@@ -18,7 +18,7 @@ namespace Infragistics.Win
     public enum UIElementButtonStyle { Default, Button3D, Flat, FlatBorderless }
     public enum UIElementBorderStyle { Default, Solid }
     public enum DefaultableBoolean { Default, True, False }
-    public enum DropDownStyle { Default, DropDown, DropDownList }
+    public enum DropDownStyle { DropDown, DropDownList }
     public enum ValueListSortStyle { None, Ascending }
 
     /// <summary>Font settings of an Appearance; empty values mean "use the control's font".</summary>

@@ -12,8 +12,8 @@ namespace Infragistics.Win
     public class ValueListItem
     {
         public ValueListItem(object dataValue, string displayText) { DataValue = dataValue; DisplayText = displayText; }
-        public object DataValue { get; set; }
-        public string DisplayText { get; set; }
+        public object DataValue { get; }
+        public string DisplayText { get; }
         public override string ToString() => DisplayText;
     }
 }
@@ -32,11 +32,9 @@ namespace Infragistics.Win.UltraWinEditors
     public class EditorButton
     {
         Appearance app = new Appearance();
-        internal UltraComboEditor Owner;
         internal Button Control;
         public string Text { get; set; }
         public Appearance Appearance { get => app; set => app = value ?? new Appearance(); }
-        public void PerformClick() => Owner?.OnEditorButtonClick(new EditorButtonEventArgs(this));
     }
 
     /// <summary>Shared base: a UserControl holding the real editing control, with a border in Appearance.BorderColor.</summary>
@@ -88,6 +86,7 @@ namespace Infragistics.Win.UltraWinEditors
         {
             base.OnLayout(e);
             if (Box == null) return;
+            if (Box.Height + 2 > ClientSize.Height) { Height += Box.Height + 2 - ClientSize.Height; return; }
             int w = Math.Max(0, ClientSize.Width - 4 - RightWidth);
             Box.SetBounds(2, Math.Max(1, (ClientSize.Height - Box.Height) / 2), w, Box.Height, BoundsSpecified.Location | BoundsSpecified.Width);
         }
@@ -247,14 +246,12 @@ namespace Infragistics.Win.UltraWinEditors
 
         internal void AddButton(EditorButton b)
         {
-            b.Owner = this;
             var a = b.Appearance;
-            b.Control = new Button { Text = b.Text, FlatStyle = FlatStyle.Flat, TabStop = false, Padding = Padding.Empty };
-            b.Control.FlatAppearance.BorderSize = 0;
+            b.Control = new SmallButton { Text = b.Text, TabStop = false };
             if (!a.ForeColor.IsEmpty) b.Control.ForeColor = a.ForeColor;
             if (!a.BackColor.IsEmpty) b.Control.BackColor = a.BackColor;
             b.Control.Font = a.FontData.Apply(Font);
-            b.Control.Click += (s, e) => b.PerformClick();
+            b.Control.Click += (s, e) => OnEditorButtonClick(new EditorButtonEventArgs(b));
             Controls.Add(b.Control);
             PerformLayout();
         }
@@ -268,6 +265,18 @@ namespace Infragistics.Win.UltraWinEditors
             int h = ClientSize.Height - 2, x = ClientSize.Width - 1;
             for (int i = ButtonsRight.Count - 1; i >= 0; i--)
                 ButtonsRight[i].Control.SetBounds(x -= h, 1, h, h);
+        }
+    }
+
+    /// <summary>The Button of an EditorButton; paints its own text, which Mono leaves out on small buttons.</summary>
+    class SmallButton : Button
+    {
+        public SmallButton() { SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint, true); }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            e.Graphics.Clear(BackColor.A == 255 ? BackColor : SystemColors.Window);
+            ControlPaint.DrawBorder(e.Graphics, ClientRectangle, SystemColors.ControlDark, ButtonBorderStyle.Solid);
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPadding);
         }
     }
 

@@ -39,11 +39,7 @@ namespace Infragistics.Win.UltraWinGrid
     public delegate void AfterSelectChangeEventHandler(object sender, AfterSelectChangeEventArgs e);
     public delegate void FilterRowEventHandler(object sender, FilterRowEventArgs e);
 
-    public class InitializeLayoutEventArgs : EventArgs
-    {
-        internal InitializeLayoutEventArgs(UltraGridLayout layout) { Layout = layout; }
-        public UltraGridLayout Layout { get; }
-    }
+    public class InitializeLayoutEventArgs : EventArgs { }
 
     public class AfterSelectChangeEventArgs : EventArgs { }
 
@@ -92,24 +88,20 @@ namespace Infragistics.Win.UltraWinGrid
     {
         readonly DataGridViewColumn col;
         internal UltraGridColumn(DataGridViewColumn col) { this.col = col; Header = new ColumnHeader(col); }
-        public string Key => col.Name;
         public ColumnHeader Header { get; }
         public bool Hidden { get => !col.Visible; set => col.Visible = !value; }
     }
 
-    public class ColumnsCollection : IEnumerable
+    public class ColumnsCollection
     {
         internal readonly List<UltraGridColumn> List = new List<UltraGridColumn>();
         public int Count => List.Count;
         public UltraGridColumn this[int index] => List[index];
-        public UltraGridColumn this[string key] => List.First(c => c.Key == key);
-        public IEnumerator GetEnumerator() => List.GetEnumerator();
     }
 
     public class UltraGridBand
     {
-        public UltraGridBand(string key, int parentIndex) { Key = key; }
-        public string Key { get; internal set; }
+        public UltraGridBand(string key, int parentIndex) { }
         public UltraGridOverride Override { get; } = new UltraGridOverride();
         public ColumnsCollection Columns { get; } = new ColumnsCollection();
     }
@@ -179,7 +171,6 @@ namespace Infragistics.Win.UltraWinGrid
     {
         readonly DataGridViewCell cell;
         internal UltraGridCell(DataGridViewCell cell) { this.cell = cell; }
-        public object Value => cell.Value;
         public string Text => cell.Value == null || cell.Value is DBNull ? "" : Convert.ToString(cell.Value);
     }
 
@@ -235,7 +226,7 @@ namespace Infragistics.Win.UltraWinGrid
         public IEnumerator GetEnumerator() { for (int i = 0; i < Count; i++) yield return this[i]; }
     }
 
-    public class SelectedRowsCollection : IEnumerable
+    public class SelectedRowsCollection
     {
         readonly UltraGrid grid;
         internal List<UltraGridRow> List = new List<UltraGridRow>();
@@ -244,7 +235,6 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridRow this[int index] => List[index];
         public void Clear() => Replace(new List<UltraGridRow>());
         public void AddRange(UltraGridRow[] rows) => Replace(List.Concat(rows.Where(r => !List.Contains(r))).ToList());
-        public IEnumerator GetEnumerator() => List.GetEnumerator();
         internal bool Contains(UltraGridRow r) => List.Contains(r);
 
         internal void Set(UltraGridRow r, bool on)
@@ -304,6 +294,9 @@ namespace Infragistics.Win.UltraWinGrid
             DisplayLayout = new UltraGridLayout(this);
             Rows = new RowsCollection(this);
             Selected = new Selected(this);
+            // Mono's DataGridView selects its first row when shown, and sizes no Fill columns.
+            View.VisibleChanged += (s, e) => { PushSelection(); ApplyFit(); };
+            View.Resize += (s, e) => ApplyFit();
         }
 
         public UltraGridLayout DisplayLayout { get; }
@@ -380,7 +373,6 @@ namespace Infragistics.Win.UltraWinGrid
             var table = dataSource as DataTable;
             if (table != null)
             {
-                band.Key = table.TableName;
                 var lo = DisplayLayout.Override;
                 foreach (DataColumn dc in table.Columns)
                 {
@@ -400,7 +392,8 @@ namespace Infragistics.Win.UltraWinGrid
             View.CurrentCell = null;
             View.ClearSelection();
             UpdateMultiSelect();
-            InitializeLayout?.Invoke(this, new InitializeLayoutEventArgs(DisplayLayout));
+            InitializeLayout?.Invoke(this, new InitializeLayoutEventArgs());
+            ApplyFit();
             ApplyFilters();
         }
 
@@ -419,7 +412,16 @@ namespace Infragistics.Win.UltraWinGrid
             set(s.BackColor, c => View.DefaultCellStyle.SelectionBackColor = c);
             set(s.ForeColor, c => View.DefaultCellStyle.SelectionForeColor = c);
             set(get(o => o.RowAlternateAppearance).BackColor, c => View.AlternatingRowsDefaultCellStyle.BackColor = c);
-            View.AutoSizeColumnsMode = DisplayLayout.AutoFitColumns ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+            ApplyFit();
+        }
+
+        /// <summary>AutoFitColumns shares the width among the shown columns (Mono's Fill mode does not).</summary>
+        void ApplyFit()
+        {
+            var cols = View.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).ToList();
+            if (!DisplayLayout.AutoFitColumns || cols.Count == 0) return;
+            int w = View.ClientSize.Width - 2;
+            for (int i = 0; i < cols.Count; i++) cols[i].Width = Math.Max(20, w / cols.Count);
         }
 
         public void BeginInit() { }

@@ -106,7 +106,9 @@ namespace iDeskCart.Tests
 			Assert.Equal("Sur", Selected(dlg));
 			Assert.Equal("Sur", Host.Find<InfoPanel>(dlg, "infoPanel1").TitleString);
 
-			crit.provincia.ButtonsRight[0].PerformClick();
+			foreach (Control c in crit.provincia.Controls)
+				if (c is Button)
+					((Button)c).PerformClick();
 			Assert.Null(crit.provincia.SelectedItem);
 			Assert.Equal(0, crit.municipio.Items.Count);
 			Assert.Equal(0, crit.pickPoints.Items.Count);

@@ -81,6 +81,7 @@ namespace CheckoutHost
 				DatosPagoMode[] modes = { DatosPagoMode.InfoPanel, DatosPagoMode.LogPass, DatosPagoMode.BankPayment };
 				view.DatosPago.ChangeMode(modes[view.DatosPago.TiposDePago.SelectedIndex]);
 			};
+			view.DatosPago.TiposDePago.SelectedIndex = 0;
 
 			view.DatosEntrega.LaunchPickPointSearcher += delegate
 			{

@@ -24,6 +24,11 @@ namespace fenvavik.CommonControls
 		public fenvavikForm()
 		{
 			FormBorderStyle = FormBorderStyle.None;
+			// Tamaño fijo del diseñador: sin escalado por la fuente del sistema (Mono escala con
+			// AutoScaleBaseSize cuando su fuente por defecto es más ancha).
+#pragma warning disable 618
+			AutoScale = false;
+#pragma warning restore 618
 			// Marco de 4 píxeles (el BackColor del form) a los lados y abajo.
 			Padding = new Padding(4, 0, 4, 4);
 
