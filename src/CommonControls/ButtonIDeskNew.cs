@@ -4,6 +4,7 @@ using System.Drawing;
 using System.IO;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
+using fenvavik.iDesk.Common;
 
 namespace fenvavik.CommonControls
 {
@@ -84,25 +85,12 @@ namespace fenvavik.CommonControls
 			Appearance.TextVAlign = VAlign.Middle;
 		}
 
-		// Vacía, inexistente o ilegible: sin imagen.
+		// Vacía o inexistente: sin imagen. Sin carpeta (antes de LoadStyle), junto a la aplicación.
 		private Image LoadImage(string path)
 		{
 			if (string.IsNullOrEmpty(path))
 				return null;
-			try
-			{
-				// Sin carpeta (antes de LoadStyle) se busca junto a la aplicación.
-				path = Path.Combine(imagesBasePath ?? AppDomain.CurrentDomain.BaseDirectory, path);
-				if (!File.Exists(path))
-					return null;
-				// Copia para no dejar el fichero bloqueado.
-				using (Image img = Image.FromFile(path))
-					return new Bitmap(img);
-			}
-			catch (Exception)
-			{
-				return null;
-			}
+			return AppearanceManager.LoadResourceBitmap(Path.Combine(imagesBasePath ?? "", path));
 		}
 	}
 }
