@@ -24,13 +24,6 @@ namespace iDeskCart.Tests
 			return path;
 		}
 
-		static Bitmap Paint(Control c)
-		{
-			Bitmap b = new Bitmap(c.Width, c.Height);
-			c.DrawToBitmap(b, new Rectangle(0, 0, c.Width, c.Height));
-			return b;
-		}
-
 		[Fact]
 		public void LoadResourceBitmapReadsFilesFromTheApplicationFolder()
 		{
@@ -102,7 +95,7 @@ namespace iDeskCart.Tests
 			panel.TitleString = "WWWW";
 			panel.ContentString = "texto";
 			Form f = Host.Show(panel);
-			using (Bitmap b = Paint(panel))
+			using (Bitmap b = Host.Paint(panel))
 			{
 				Assert.Equal(Color.Red.ToArgb(), b.GetPixel(0, 40).ToArgb());
 				Assert.Equal(Color.Red.ToArgb(), b.GetPixel(100, 79).ToArgb());
@@ -135,7 +128,7 @@ namespace iDeskCart.Tests
 			panel.BackgroundImage = img;
 			panel.BackgroundImageStyle = RepeatingBackground.HAndFitV;
 			Form f = Host.Show(panel);
-			using (Bitmap b = Paint(panel))
+			using (Bitmap b = Host.Paint(panel))
 			{
 				Assert.Equal(Color.Red.ToArgb(), b.GetPixel(2, 25).ToArgb());
 				Assert.Equal(Color.Blue.ToArgb(), b.GetPixel(7, 25).ToArgb());
@@ -144,7 +137,7 @@ namespace iDeskCart.Tests
 			panel.BackgroundImageStyle = RepeatingBackground.FixedSize;
 			panel.ForeColor = Color.Black;
 			panel.BordersToDraw = AnchorStyles.Bottom;
-			using (Bitmap b = Paint(panel))
+			using (Bitmap b = Host.Paint(panel))
 			{
 				Assert.Equal(Color.Red.ToArgb(), b.GetPixel(2, 2).ToArgb());
 				Assert.Equal(Color.White.ToArgb(), b.GetPixel(15, 2).ToArgb());

@@ -23,6 +23,13 @@ namespace iDeskCart.Tests
 			return f;
 		}
 
+		public static Bitmap Paint(Control c)
+		{
+			Bitmap b = new Bitmap(c.Width, c.Height);
+			c.DrawToBitmap(b, new Rectangle(0, 0, c.Width, c.Height));
+			return b;
+		}
+
 		public static iDeskCartMainViewControlNew View(iDeskCartLocalization loc, MandatoryFields flags, Form[] form)
 		{
 			iDeskCartMainViewControlNew view = new iDeskCartMainViewControlNew();

@@ -14,13 +14,6 @@ namespace iDeskCart.Tests
 {
 	public class TabAndSettingsTests
 	{
-		static Bitmap Paint(Control c)
-		{
-			Bitmap b = new Bitmap(c.Width, c.Height);
-			c.DrawToBitmap(b, new Rectangle(0, 0, c.Width, c.Height));
-			return b;
-		}
-
 		[Fact]
 		public void TabPaintsTitleOverGradientAndRecomputes()
 		{
@@ -33,7 +26,7 @@ namespace iDeskCart.Tests
 			tab.BackColor1 = Color.Red;
 			tab.BackColor2 = Color.Yellow;
 			Assert.Equal("Datos de usuario", tab.TabText);
-			using (Bitmap b = Paint(tab))
+			using (Bitmap b = Host.Paint(tab))
 			{
 				Assert.Equal(Color.Blue.ToArgb(), b.GetPixel(3, 16).ToArgb());
 				Assert.Equal(Color.White.ToArgb(), b.GetPixel(390, 5).ToArgb());
@@ -42,15 +35,15 @@ namespace iDeskCart.Tests
 				Assert.True(bottom.R > 200 && bottom.G > 180, bottom.ToString());
 			}
 			int narrow;
-			using (Bitmap b = Paint(tab))
+			using (Bitmap b = Host.Paint(tab))
 				narrow = Right(b, 12);
 			tab.TabText = "Datos de usuario y de la cuenta";
-			using (Bitmap b = Paint(tab))
+			using (Bitmap b = Host.Paint(tab))
 				Assert.True(Right(b, 12) > narrow + 40);
 			tab.ForceFixedWidth = true;
 			tab.TabWidth = 100;
 			tab.TabHeight = 40;
-			using (Bitmap b = Paint(tab))
+			using (Bitmap b = Host.Paint(tab))
 			{
 				Assert.InRange(Right(b, 12), 90, 115);
 				Assert.Equal(Color.Blue.ToArgb(), b.GetPixel(3, 34).ToArgb());
