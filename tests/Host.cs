@@ -88,6 +88,17 @@ namespace iDeskCart.Tests
 			return (T)parent.Controls.Find(name, true)[0];
 		}
 
+		/// <summary>
+		/// Types into an editable combo as a user does: a key press in Mono's text box (textbox_ctrl)
+		/// drops the selection, then the text changes.
+		/// </summary>
+		public static void Type(Control combo, string text)
+		{
+			Control box = (Control)typeof(ComboBox).GetField("textbox_ctrl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(combo.Controls[0]);
+			typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new KeyPressEventArgs(text[0]) });
+			box.Text = text;
+		}
+
 		public static string Error(Control owner, Control field)
 		{
 			ErrorProvider ep = (ErrorProvider)owner.GetType().GetField("epErrorProvider", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);

@@ -33,6 +33,8 @@ namespace iDeskCart.Tests
 			Assert.Equal("Portugal", datos.Country);
 			datos.Country = "Italia";
 			Assert.Equal("Portugal", datos.Country);
+			Host.Type(combo, "Atlantis");
+			Assert.Equal("Atlantis", datos.Country);
 			datos.LoadCountries(null);
 			Assert.False(combo.Visible);
 			Assert.Equal("Andorra", datos.Country);
@@ -70,6 +72,8 @@ namespace iDeskCart.Tests
 			Assert.Equal("", Host.Error(datos, datos.email));
 
 			datos.LoadCountries(Host.Countries("España"));
+			datos.ResetBlink(TiposDatos.Country);
+			Assert.NotEqual(Color.Red, Host.Find<UltraComboEditor>(datos, "cbxCountries").Appearance.BackColor);
 			datos.SetBlink(TiposDatos.Country, "{0} {1}", "x");
 			Assert.Equal(Color.Red, Host.Find<UltraComboEditor>(datos, "cbxCountries").Appearance.BackColor);
 			f[0].Dispose();
@@ -105,6 +109,8 @@ namespace iDeskCart.Tests
 			Assert.Equal("Chile", entrega.Country);
 			entrega.LoadCountries(Host.Countries("Francia"));
 			Assert.Equal("Francia", entrega.Country);
+			Host.Type(Host.Find<UltraComboEditor>(entrega, "cbxCountries"), "Atlantis");
+			Assert.Equal("Atlantis", entrega.Country);
 
 			entrega.AllowChangePickpoint(false);
 			Assert.False(entrega.cmdSearch.Enabled || entrega.pickPoints.Enabled);
@@ -136,7 +142,7 @@ namespace iDeskCart.Tests
 			entrega.AllowChangePickpoint(true);
 			entrega.cmdSearch.PerformClick();
 			foreach (char c in "SPODKCVML")
-				Assert.Contains(c, raised);
+				Assert.Equal(1, raised.Split(c).Length - 1);
 
 			entrega.BlinkColor = Color.Red;
 			entrega.SetBlink(TiposDatos.City, "{0}/{1}", "Lugo");

@@ -209,7 +209,8 @@ namespace fenvavik.iDesk.CartControls
 			set
 			{
 				tabTextColor = value;
-				// A new SolidBrush is created on each set and the old one is not disposed.
+				// A new SolidBrush is created on each set and the old one is disposed.
+				tabTextBrush.Dispose();
 				tabTextBrush = new SolidBrush(tabTextColor);
 				Refresh();
 			}
@@ -248,6 +249,7 @@ namespace fenvavik.iDesk.CartControls
 			set
 			{
 				shadowTabColor = value;
+				shadowTabBrush.Dispose();
 				shadowTabBrush = new SolidBrush(value);
 				Refresh();
 			}
@@ -296,12 +298,12 @@ namespace fenvavik.iDesk.CartControls
 
 		/// <summary>
 		/// Measures the title with the current font; needs a window handle, so calling it before
-		/// the handle exists forces one to be created. The Graphics object is not disposed.
+		/// the handle exists forces one to be created.
 		/// </summary>
 		private SizeF RecalculateTabSize()
 		{
-			Graphics g = Graphics.FromHwnd(Handle);
-			return g.MeasureString(tabText, tabTextFont);
+			using (Graphics g = Graphics.FromHwnd(Handle))
+				return g.MeasureString(tabText, tabTextFont);
 		}
 
 		/// <summary>

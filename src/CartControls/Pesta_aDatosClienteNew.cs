@@ -56,9 +56,10 @@ namespace fenvavik.iDesk.CartControls
             get
             {
                 // The item count, not visibility, decides the source. With at least one loaded
-                // country the free-text box is ignored even if it still holds text.
+                // country the free-text box is ignored even if it still holds text. Text typed
+                // into the combo that matches no item leaves SelectedItem empty and is returned.
                 if (cbxCountries.Items.Count > 0)
-                    return cbxCountries.SelectedItem.ToString();
+                    return cbxCountries.SelectedItem != null ? cbxCountries.SelectedItem.ToString() : cbxCountries.Text;
 
                 return country.Text;
             }
@@ -675,10 +676,13 @@ namespace fenvavik.iDesk.CartControls
         #region blink functions
         /// <summary>
         /// Only the error hint is cleared. Colours return to normal when the text changes or when
-        /// the colour properties are set again.
+        /// the colour properties are set again. The country combo carries no hint, and it is not
+        /// looked up, since the lookup paints it with the blink colours.
         /// </summary>
         public void ResetBlink(TiposDatos dato)
         {
+            if (dato == TiposDatos.Country && cbxCountries.Items.Count > 0)
+                return;
             Infragistics.Win.UltraWinEditors.UltraTextEditor b = GetControlFromTiposDatos(dato);
             if (b != null)
             {

@@ -117,9 +117,9 @@ namespace fenvavik.iDesk.CartControls
 				// LoadCountries keeps the two in step.
 				if (cbxCountries.Items.Count > 0)
 				{
-					// This relies on SelectedItem being set. LoadCountries always selects index 0
-					// when it adds items.
-					return this.cbxCountries.SelectedItem.ToString();
+					// Text typed into the editable combo that matches no item leaves SelectedItem
+					// empty; the typed text is the country then.
+					return this.cbxCountries.SelectedItem != null ? this.cbxCountries.SelectedItem.ToString() : this.cbxCountries.Text;
 				}
 
 				return this.country.Text;
@@ -746,11 +746,8 @@ namespace fenvavik.iDesk.CartControls
 			this.labelMunicipioLocation = this.labelMunicipio.Location;
 			this.labelPickPointLocation = this.labelPickPoint.Location;
 
-			// Designer code has already attached handlers to some of these events, so later edits
-			// here must account for handlers that are already attached.
-			this.provincia.SelectionChanged += new EventHandler(provincia_SelectionChanged);
-			this.municipio.SelectionChanged += new EventHandler(municipio_SelectedIndexChanged);
-			this.pickPoints.SelectionChanged +=new EventHandler(pickPoints_SelectedIndexChanged);
+			// The provincia, municipio and pickPoints SelectionChanged handlers are attached by the
+			// designer code, so they are not attached again here.
 			this.pick.CheckedChanged+=new EventHandler(pick_CheckedChanged);
 			this.send.CheckedChanged+=new EventHandler(send_CheckedChanged);
 
@@ -773,7 +770,8 @@ namespace fenvavik.iDesk.CartControls
 		}
 		
 		/// <summary>
-		/// Disposing the components container also disposes the button created with it.
+		/// Disposing the components container also disposes the button and the error provider
+		/// created with it.
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
@@ -858,7 +856,7 @@ namespace fenvavik.iDesk.CartControls
 			this.municipio = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
 			this.provincia = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
 			this.grpBoxGradient = new Infragistics.Win.Misc.UltraGroupBox();
-			this.epErrorProvider = new System.Windows.Forms.ErrorProvider();
+			this.epErrorProvider = new System.Windows.Forms.ErrorProvider(this.components);
 			((System.ComponentModel.ISupportInitialize)(this.mobile)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.telephone)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.email)).BeginInit();
@@ -1658,8 +1656,8 @@ namespace fenvavik.iDesk.CartControls
 		}
 
 		/// <summary>
-		/// This raises ProvinciaChanged just like provincia_SelectedIndexChanged does. The
-		/// constructor attaches it to the same SelectionChanged event.
+		/// This raises ProvinciaChanged just like provincia_SelectedIndexChanged, the handler that
+		/// the designer code attaches to SelectionChanged; this one is not attached.
 		/// </summary>
 		private void provincia_SelectionChanged(object sender, System.EventArgs e)
 		{

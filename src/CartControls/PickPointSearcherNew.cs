@@ -38,9 +38,9 @@ namespace fenvavik.iDesk.CartControls
 				foreach (String sCountry in mListaTiendas.Keys)
 					pestañaCriterio1.cmbCountry.Items.Add(sCountry);
 				// Preselects the last country key; Hashtable key order is not defined, so which
-				// country that is cannot be relied on. An empty table makes Items[Count - 1]
-				// throw.
-				pestañaCriterio1.cmbCountry.SelectedItem = pestañaCriterio1.cmbCountry.Items[pestañaCriterio1.cmbCountry.Items.Count - 1];
+				// country that is cannot be relied on. An empty table preselects none.
+				if (pestañaCriterio1.cmbCountry.Items.Count > 0)
+					pestañaCriterio1.cmbCountry.SelectedItem = pestañaCriterio1.cmbCountry.Items[pestañaCriterio1.cmbCountry.Items.Count - 1];
 			}
 		}
 
