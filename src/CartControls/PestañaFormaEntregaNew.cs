@@ -785,10 +785,10 @@ namespace fenvavik.iDesk.CartControls
 			base.Dispose(disposing);
 		}
 
-		#region C¢digo generado por el Diseñador de Windows Forms
+		#region Código generado por el Diseñador de Windows Forms
 		/// <summary>
-		/// M‚todo necesario para admitir el Diseñador. No se puede modificar
-		/// el contenido del m‚todo con el editor de c¢digo.
+		/// Método necesario para admitir el Diseñador. No se puede modificar
+		/// el contenido del método con el editor de código.
 		/// </summary>
 		private void InitializeComponent()
 		{
