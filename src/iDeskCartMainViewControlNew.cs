@@ -277,7 +277,7 @@ namespace fenvavik.iDesk
 		/// </summary>
 		public void LoadAppearance(iDeskCartAppearanceNew appearances)
 		{
-			this.TopPanelPictureLeft.Image = (System.Drawing.Bitmap)AppearanceManager.LoadResourceBitmap(appearances.AppTopPanelLeftImage);
+			this.TopPanelPictureLeft.Image = AppearanceManager.LoadResourceBitmap(appearances.AppTopPanelLeftImage);
 			this.AppBackMainPanelTexture = (System.Drawing.Bitmap)AppearanceManager.LoadResourceBitmap(appearances.AppBackgroundImage);
 			this.AppBottomPanelTexture = (System.Drawing.Bitmap)AppearanceManager.LoadResourceBitmap(appearances.AppBottomPanelTexture);
 			this.AppTopPanelTexture = (System.Drawing.Bitmap)AppearanceManager.LoadResourceBitmap(appearances.AppTopPanelTexture);
@@ -290,8 +290,8 @@ namespace fenvavik.iDesk
 			pnlHorizontalLineTop.BackColor = appearances.HorizontalLineColor.getColor();
 			pnlHorizontalLineBottom.BackColor = appearances.HorizontalLineColor.getColor();
 
-			pnlButtonSeparator1.BackgroundImage=(System.Drawing.Bitmap)AppearanceManager.LoadResourceBitmap(appearances.AppButtonSeparatorImage);
-			pnlButtonSeparator2.BackgroundImage=(System.Drawing.Bitmap)AppearanceManager.LoadResourceBitmap(appearances.AppButtonSeparatorImage);
+			pnlButtonSeparator1.BackgroundImage=AppearanceManager.LoadResourceBitmap(appearances.AppButtonSeparatorImage);
+			pnlButtonSeparator2.BackgroundImage=AppearanceManager.LoadResourceBitmap(appearances.AppButtonSeparatorImage);
 
 			// LoadStyle runs first. The font, colours and image paths set after it then override
 			// whatever that style applied.

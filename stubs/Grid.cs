@@ -178,7 +178,6 @@ namespace Infragistics.Win.UltraWinGrid
     {
         readonly DataGridViewRow row;
         internal CellsCollection(DataGridViewRow row) { this.row = row; }
-        public UltraGridCell this[int index] => new UltraGridCell(row.Cells[index]);
         public UltraGridCell this[string key] => new UltraGridCell(row.Cells[key]);
     }
 

@@ -374,7 +374,7 @@ namespace fenvavik.iDesk.CartControls
 					}
 					else
 					{
-						sel = this.country; break;
+						sel = this.country;
 					}
 					break;
 				case TiposDatos.TelephoneNumber:
@@ -1703,7 +1703,7 @@ namespace fenvavik.iDesk.CartControls
 		{
 			if(LaunchPickPointSearcher != null)
 			{
-				LaunchPickPointSearcher(sender, (System.EventArgs)e);
+				LaunchPickPointSearcher(sender, e);
 			}
 		}
 

@@ -64,7 +64,7 @@ namespace fenvavik.iDesk.CartControls
                 // Rows are rebuilt from scratch on each assignment; the column order here must
                 // match constructDataTable, and SetGridLocales relies on columns 1 to 5 being in
                 // this order.
-                pickPointList = value as PickPoint[];
+                pickPointList = value;
 
 				dtListaTiendas.Clear();
 
@@ -384,27 +384,26 @@ namespace fenvavik.iDesk.CartControls
                 // Select first non-hidden row
                 if (pestañaResultado1.grdTiendas.DisplayLayout.Grid.Rows.VisibleRowCount > 0)
                 {
-                    int tempInt = 0;
-                    for (tempInt = 0; tempInt < pestañaResultado1.grdTiendas.Rows.Count; tempInt++)
+                    for (int i = 0; i < pestañaResultado1.grdTiendas.Rows.Count; i++)
                     {
-                        if (!pestañaResultado1.grdTiendas.Rows[tempInt].Hidden)
+                        if (!pestañaResultado1.grdTiendas.Rows[i].Hidden)
                         {
-                            pestañaResultado1.grdTiendas.Rows[tempInt].Selected = true;
-                            pestañaResultado1.grdTiendas.Rows[tempInt].Activate();
+                            pestañaResultado1.grdTiendas.Rows[i].Selected = true;
+                            pestañaResultado1.grdTiendas.Rows[i].Activate();
                             break;
                         }
                     }
                     // The row taken here is the first row visible in the scroll region, which can
                     // differ from the first unhidden row selected by the loop above if the grid is
                     // scrolled.
-                    UltraGridRow tempRow = pestañaResultado1.grdTiendas.DisplayLayout.RowScrollRegions[0].VisibleRows[0].Row; 
-                    System.Diagnostics.Trace.WriteLine("cmdSearch: " + tempRow.Cells[5].Text);
+                    UltraGridRow firstVisibleRow = pestañaResultado1.grdTiendas.DisplayLayout.RowScrollRegions[0].VisibleRows[0].Row; 
+                    System.Diagnostics.Trace.WriteLine("cmdSearch: " + firstVisibleRow.Cells["Name"].Text);
 
                     // Selection type is switched to Extended only for the duration of AddRange,
                     // then set back to Single, so the grid accepts the programmatic range add.
                     pestañaResultado1.grdTiendas.DisplayLayout.Override.SelectTypeRow = SelectType.Extended;
                     pestañaResultado1.grdTiendas.Selected.Rows.Clear();
-                    pestañaResultado1.grdTiendas.Selected.Rows.AddRange( new UltraGridRow[]{tempRow} );
+                    pestañaResultado1.grdTiendas.Selected.Rows.AddRange( new UltraGridRow[]{firstVisibleRow} );
                     pestañaResultado1.grdTiendas.DisplayLayout.Override.SelectTypeRow = SelectType.Single;
                 }
             }
@@ -551,9 +550,9 @@ namespace fenvavik.iDesk.CartControls
                     // current culture's format.
                     if (selectedPickPoint.PickPointCost != 0)
                     {
-                        pickPointInfo += " " + (selectedPickPoint.PickPointCost != 0 ? locales.LocalePickPointCostDescription : "");
-                        pickPointInfo += " " + (selectedPickPoint.PickPointCost != 0 ? selectedPickPoint.PickPointCost.ToString() : "");
-                        pickPointInfo += " " + (selectedPickPoint.PickPointCost != 0 ? selectedPickPoint.PickPointCurrency : "");
+                        pickPointInfo += " " + locales.LocalePickPointCostDescription;
+                        pickPointInfo += " " + selectedPickPoint.PickPointCost.ToString();
+                        pickPointInfo += " " + selectedPickPoint.PickPointCurrency;
                     }
                     this.SetSelectedPickPointInfo(selectedPickPoint.PickPointName, pickPointInfo);
                     this.SelectedPickPoint = selectedPickPoint;
@@ -783,9 +782,9 @@ namespace fenvavik.iDesk.CartControls
                             selectedPickPoint.PickPointInstructions);
                     if (selectedPickPoint.PickPointCost != 0)
                     {
-                        pickPointInfo += " " + (selectedPickPoint.PickPointCost != 0 ? locales.LocalePickPointCostDescription : "");
-                        pickPointInfo += " " + (selectedPickPoint.PickPointCost != 0 ? selectedPickPoint.PickPointCost.ToString() : "");
-                        pickPointInfo += " " + (selectedPickPoint.PickPointCost != 0 ? selectedPickPoint.PickPointCurrency : "");
+                        pickPointInfo += " " + locales.LocalePickPointCostDescription;
+                        pickPointInfo += " " + selectedPickPoint.PickPointCost.ToString();
+                        pickPointInfo += " " + selectedPickPoint.PickPointCurrency;
                     }
                     this.SetSelectedPickPointInfo(selectedPickPoint.PickPointName, pickPointInfo);
                     this.SelectedPickPoint = selectedPickPoint;
