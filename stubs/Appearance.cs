@@ -3,12 +3,6 @@ using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 
-namespace Infragistics.Shared
-{
-    /// <summary>Marks the namespace; the callers only import it.</summary>
-    internal static class NamespaceMarker { }
-}
-
 namespace Infragistics.Win
 {
     public enum HAlign { Default, Left, Center, Right }

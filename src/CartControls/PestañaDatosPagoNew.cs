@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using fenvavik.CommonControls;
-using fenvavik.CommonResources;
 
 namespace fenvavik.iDesk.CartControls
 {
