@@ -25,8 +25,7 @@ namespace iDeskCart.Tests
 			flags.CustomerPostalCodeForced = false;
 			flags.BillingFirstNameForced = false;
 			flags.AddressPostalCodeForced = true;
-			Form[] f = new Form[1];
-			iDeskCartMainViewControlNew view = Host.View(loc, flags, f);
+			iDeskCartMainViewControlNew view = Host.View(loc, flags, out Form f);
 
 			Assert.Equal("Name: (*)", view.DatosCliente.firstNameLabel.Text);
 			Assert.Equal("ZIP:", view.DatosCliente.postalCodeLabel.Text);
@@ -43,7 +42,7 @@ namespace iDeskCart.Tests
 			Assert.Equal(loc.LocalePromoValidar, view.DatosPromo.cmdValidatePromoCode.Text);
 			Assert.Equal(loc.LocalePestañaDatosPromoTitle, view.DatosPromo.infoPanel1.TitleString);
 			Assert.Equal(loc.LocaleIntroducirDatosFacturacionDiferentes, view.CheckFacturacion.Text);
-			f[0].Dispose();
+			f.Dispose();
 		}
 
 		[Fact]
@@ -58,8 +57,7 @@ namespace iDeskCart.Tests
 			theme.AppBackgroundColor = new SerializableColor(Color.Beige);
 			theme.AppGradientStyle1_Colour1 = new SerializableColor(Color.Navy);
 			theme.AppBtnStyle1TextColor = new SerializableColor(Color.Olive);
-			Form[] f = new Form[1];
-			iDeskCartMainViewControlNew view = Host.View(new iDeskCartLocalization(), new MandatoryFields(), f);
+			iDeskCartMainViewControlNew view = Host.View(new iDeskCartLocalization(), new MandatoryFields(), out Form f);
 			view.ImagesBasePath = dir;
 			view.LoadAppearance(theme);
 
@@ -69,14 +67,13 @@ namespace iDeskCart.Tests
 			Assert.Equal(Color.Navy.ToArgb(), view.DatosEntrega.BaseGrpBoxHeader.Appearance.BackColor.ToArgb());
 			Assert.Equal(Color.Olive.ToArgb(), view.ButtonRight1.Appearance.ForeColor.ToArgb());
 			Assert.Equal(theme.AppDatosPanelTitleSerializableColor.getColor().ToArgb(), view.DatosPromo.infoPanel1.TitleColor.ToArgb());
-			f[0].Dispose();
+			f.Dispose();
 		}
 
 		[Fact]
 		public void LayoutHidesAndMovesSections()
 		{
-			Form[] f = new Form[1];
-			iDeskCartMainViewControlNew view = Host.View(new iDeskCartLocalization(), new MandatoryFields(), f);
+			iDeskCartMainViewControlNew view = Host.View(new iDeskCartLocalization(), new MandatoryFields(), out Form f);
 			int entregaTop = view.DatosEntrega.Top;
 			int offset = entregaTop - view.DatosFacturacion.Top;
 
@@ -102,14 +99,13 @@ namespace iDeskCart.Tests
 			Assert.Equal(365, view.DatosEntrega.Height);
 			view.ChangeEntregaMode(PestañaEntregaMode.ModoRecogida);
 			Assert.Equal(300, view.DatosEntrega.Height);
-			f[0].Dispose();
+			f.Dispose();
 		}
 
 		[Fact]
 		public void BottomButtonsRunTheHostHandlers()
 		{
-			Form[] f = new Form[1];
-			iDeskCartMainViewControlNew view = Host.View(new iDeskCartLocalization(), new MandatoryFields(), f);
+			iDeskCartMainViewControlNew view = Host.View(new iDeskCartLocalization(), new MandatoryFields(), out Form f);
 			int right1 = 0, right2 = 0;
 			view.OnButtonRight1Click = delegate { right1++; };
 			view.OnButtonRight2Click = delegate { right2++; };
@@ -118,7 +114,7 @@ namespace iDeskCart.Tests
 			Assert.Equal(0, right2);
 			view.ButtonRight2.PerformClick();
 			Assert.Equal(1, right2);
-			f[0].Dispose();
+			f.Dispose();
 		}
 
 		[Fact]
@@ -126,13 +122,12 @@ namespace iDeskCart.Tests
 		{
 			iDeskCartAppearanceNew theme = new iDeskCartAppearanceNew();
 			theme.AppTextStyle1Color = new SerializableColor(Color.Maroon);
-			Form[] f = new Form[1];
-			iDeskCartMainViewControlNew view = Host.View(new iDeskCartLocalization(), new MandatoryFields(), f);
+			iDeskCartMainViewControlNew view = Host.View(new iDeskCartLocalization(), new MandatoryFields(), out Form f);
 			view.LoadAppearance(theme);
 			Assert.Equal(20, view.DatosPromo.txtPromoCode.MaxLength);
 			Assert.True(view.DatosPromo.cmdValidatePromoCode.Visible);
 			Assert.Equal(Color.Maroon.ToArgb(), view.DatosPromo.lblResult.ForeColor.ToArgb());
-			f[0].Dispose();
+			f.Dispose();
 		}
 	}
 }

@@ -30,10 +30,10 @@ namespace iDeskCart.Tests
 			return b;
 		}
 
-		public static iDeskCartMainViewControlNew View(iDeskCartLocalization loc, MandatoryFields flags, Form[] form)
+		public static iDeskCartMainViewControlNew View(iDeskCartLocalization loc, MandatoryFields flags, out Form form)
 		{
 			iDeskCartMainViewControlNew view = new iDeskCartMainViewControlNew();
-			form[0] = Show(view);
+			form = Show(view);
 			view.Localize(loc, flags);
 			return view;
 		}

@@ -13,8 +13,7 @@ namespace iDeskCart.Tests
 		[Fact]
 		public void CustomerDataRoundTripsCountriesModesAndBlink()
 		{
-			Form[] f = new Form[1];
-			iDeskCartMainViewControlNew view = Host.View(new iDeskCartLocalization(), new MandatoryFields(), f);
+			iDeskCartMainViewControlNew view = Host.View(new iDeskCartLocalization(), new MandatoryFields(), out Form f);
 			PestañaDatosClienteNew datos = view.DatosCliente;
 			datos.FirstName = "Ana";
 			datos.Email = "ana@b.es";
@@ -53,14 +52,13 @@ namespace iDeskCart.Tests
 			datos.FirstName = "Eva";
 			Assert.Equal(Color.White, datos.firstName.BackColor);
 			Assert.Equal("", Host.Error(datos, datos.firstName));
-			f[0].Dispose();
+			f.Dispose();
 		}
 
 		[Fact]
 		public void BlinkRules()
 		{
-			Form[] f = new Form[1];
-			iDeskCartMainViewControlNew view = Host.View(new iDeskCartLocalization(), new MandatoryFields(), f);
+			iDeskCartMainViewControlNew view = Host.View(new iDeskCartLocalization(), new MandatoryFields(), out Form f);
 			PestañaDatosClienteNew datos = view.DatosCliente;
 			datos.BlinkColor = Color.Red;
 			datos.SetBlink(TiposDatos.Email, "{0} {1}", "");
@@ -76,15 +74,14 @@ namespace iDeskCart.Tests
 			Assert.NotEqual(Color.Red, Host.Find<UltraComboEditor>(datos, "cbxCountries").Appearance.BackColor);
 			datos.SetBlink(TiposDatos.Country, "{0} {1}", "x");
 			Assert.Equal(Color.Red, Host.Find<UltraComboEditor>(datos, "cbxCountries").Appearance.BackColor);
-			f[0].Dispose();
+			f.Dispose();
 		}
 
 		[Fact]
 		public void DeliveryModesLayoutAndEvents()
 		{
 			iDeskCartLocalization loc = new iDeskCartLocalization();
-			Form[] f = new Form[1];
-			iDeskCartMainViewControlNew view = Host.View(loc, new MandatoryFields(), f);
+			iDeskCartMainViewControlNew view = Host.View(loc, new MandatoryFields(), out Form f);
 			PestañaFormaEntregaNew entrega = view.DatosEntrega;
 			Control recogida = Host.Find<Control>(entrega, "pnlRecogida"), envio = Host.Find<Control>(entrega, "pnlEnvio");
 			Control data = Host.Find<Control>(entrega, "pnlDataControls");
@@ -148,14 +145,13 @@ namespace iDeskCart.Tests
 			entrega.SetBlink(TiposDatos.City, "{0}/{1}", "Lugo");
 			Assert.Equal(Color.Red, entrega.city.BackColor);
 			Assert.Equal(loc.LocaleCity + "/Lugo", Host.Error(entrega, entrega.city));
-			f[0].Dispose();
+			f.Dispose();
 		}
 
 		[Fact]
 		public void PaymentModesBlinkPromoCreditAndEvent()
 		{
-			Form[] f = new Form[1];
-			iDeskCartMainViewControlNew view = Host.View(new iDeskCartLocalization(), new MandatoryFields(), f);
+			iDeskCartMainViewControlNew view = Host.View(new iDeskCartLocalization(), new MandatoryFields(), out Form f);
 			PestañaDatosPagoNew pago = view.DatosPago;
 
 			pago.ChangeMode(DatosPagoMode.LogPass);
@@ -189,7 +185,7 @@ namespace iDeskCart.Tests
 			pago.TiposDePago.Items.AddRange(new object[] { "Tarjeta", "Banco" });
 			pago.TiposDePago.SelectedIndex = 1;
 			Assert.Equal(1, raised);
-			f[0].Dispose();
+			f.Dispose();
 		}
 	}
 }
