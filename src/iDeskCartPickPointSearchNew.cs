@@ -97,7 +97,7 @@ namespace fenvavik.iDesk
             this.Searcher.SelectedPickPoint = null;
             this.Searcher.Size = new System.Drawing.Size(918, 564);
             this.Searcher.TabIndex = 0;
-            this.Searcher.Load += new System.EventHandler(this.pickpointSearcher1_Load);
+            this.Searcher.Load += new System.EventHandler(this.Searcher_Load);
             // 
             // iDeskCartPickPointSearchNew
             // 
@@ -133,7 +133,7 @@ namespace fenvavik.iDesk
             this.Close();
         }
 
-        private void pickpointSearcher1_Load(object sender, EventArgs e)
+        private void Searcher_Load(object sender, EventArgs e)
         {
 
         }

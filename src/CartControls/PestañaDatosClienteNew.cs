@@ -792,10 +792,10 @@ namespace fenvavik.iDesk.CartControls
 
             if (sender is Infragistics.Win.UltraWinEditors.UltraComboEditor)
             {
-                Infragistics.Win.UltraWinEditors.UltraComboEditor tep = (Infragistics.Win.UltraWinEditors.UltraComboEditor)sender;
-                tep.Appearance.BackColor = this.TextBoxBackColor;
-                tep.Appearance.ForeColor = TextBoxForeColor;
-                this.epErrorProvider.SetError(tep, "");
+                Infragistics.Win.UltraWinEditors.UltraComboEditor cbx = (Infragistics.Win.UltraWinEditors.UltraComboEditor)sender;
+                cbx.Appearance.BackColor = this.TextBoxBackColor;
+                cbx.Appearance.ForeColor = TextBoxForeColor;
+                this.epErrorProvider.SetError(cbx, "");
             }
         }
     }

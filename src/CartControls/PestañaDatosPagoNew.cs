@@ -286,9 +286,9 @@ namespace fenvavik.iDesk.CartControls
 		{
 			if (sender is Infragistics.Win.UltraWinEditors.UltraTextEditor)
 			{
-				Infragistics.Win.UltraWinEditors.UltraTextEditor txtNode = (Infragistics.Win.UltraWinEditors.UltraTextEditor)sender;
-				txtNode.BackColor = TextBoxBackColor;
-				txtNode.ForeColor = TextBoxForeColor;
+				Infragistics.Win.UltraWinEditors.UltraTextEditor txtEditor = (Infragistics.Win.UltraWinEditors.UltraTextEditor)sender;
+				txtEditor.BackColor = TextBoxBackColor;
+				txtEditor.ForeColor = TextBoxForeColor;
 			}
 		}
 
